@@ -29,6 +29,13 @@ public sealed class FUNCTIONTEST1
         return result;
     }
 
+    public static unsafe void Main()
+    {
+        Int32 x = default;
+        x = Int32.Parse(Console.ReadLine());
+        Console.WriteLine(F_in_FUNCTIONTEST(&x));
+    }
+
     static FUNCTIONTEST1()
     {
         // Must run before InitLibrary so the option takes effect.
