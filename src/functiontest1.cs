@@ -21,12 +21,10 @@ public sealed class FUNCTIONTEST1
     private static unsafe Int32 F_in_FUNCTIONTEST(System.Int32* x)
     {
         Int32 value = default;
-        Int32 result = default;
         value = *x;
         // Reads *x twice, so x must stay valid for the call; no overflow check, e.g. 5 gives
         // 25+5+3=33.
-        result = (value * value) + *x + 3;
-        return result;
+        return (value * value) + *x + 3;
     }
 
     public static unsafe void Main()
